@@ -10,6 +10,7 @@ namespace Assets.Scripts.Helper
         }
         public static void openFAQ(string aLink)
         {
+            openNewTab(aLink);
         }
         /// <summary>
         /// Always sets the out value and returns "Unknown", so callers get no real user agent or
